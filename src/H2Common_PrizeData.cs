@@ -178,9 +178,9 @@ namespace ETHotfix
 		
 		public void MergeFrom(CodedInputStream input)
 		{
-			// Only Opcode is reset here. If tag 18 is absent, Data keeps the bytes from the pooled
-			// instance's previous use.
+			// Both fields are reset, so a pooled instance keeps nothing from its previous use.
 			this.Opcode = 0;
+			this.Data = ByteString.Empty;
 
             uint num;
 			while ((num = input.ReadTag()) != 0)

@@ -1,7 +1,6 @@
 using ETModel;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
 
 namespace ETHotfix
 {

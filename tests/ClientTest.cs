@@ -1,0 +1,33 @@
+using System;
+using ETHotfix;
+using ETModel;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Hotfix.Tests
+{
+    /// <summary>
+    /// Starts the client layer as the host does, against the stand-in game server, and disposes
+    /// its scene after each test.
+    /// </summary>
+    public abstract class ClientTest : IDisposable
+    {
+        private static readonly int ServerPort = GameServer.Server.Listen(0);
+
+        protected ClientTest()
+        {
+            Single<EventSystem>.Ins.Add(typeof(ClientTest).Assembly);
+        }
+
+        protected static void Start()
+        {
+            Init.Start("127.0.0.1:" + ServerPort);
+        }
+
+        public void Dispose()
+        {
+            Game.Scene?.Dispose();
+        }
+    }
+}
