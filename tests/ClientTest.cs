@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using ETHotfix;
 using ETModel;
 using Xunit;
@@ -23,6 +25,19 @@ namespace Hotfix.Tests
         protected static void Start()
         {
             Init.Start("127.0.0.1:" + ServerPort);
+        }
+
+        /// <summary>
+        /// Starts against a bare listener instead, and returns the server's end of the connection.
+        /// </summary>
+        protected static Socket StartWithBareServer()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Init.Start("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            Socket server = listener.AcceptSocket();
+            listener.Stop();
+            return server;
         }
 
         public void Dispose()

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
@@ -79,11 +78,7 @@ namespace Hotfix.Tests
         [Fact]
         public async Task AConnectionClosedByTheServerDisposesTheSessionAndFailsItsCalls()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Init.Start("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            Socket server = listener.AcceptSocket();
-            listener.Stop();
+            Socket server = StartWithBareServer();
             ETHotfix.Session session = SessionComponent.Instance.Session;
             Task<IResponse> call = Call(new C2L_GetUserInfo());
 

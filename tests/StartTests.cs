@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net;
 using System.Net.Sockets;
 using ETHotfix;
 using ETModel;
@@ -28,11 +27,7 @@ namespace Hotfix.Tests
         [Fact]
         public void SessionComponentInstanceIsSetOnAwakeAndDisposingItClosesTheConnection()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Init.Start("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            Socket server = listener.AcceptSocket();
-            listener.Stop();
+            Socket server = StartWithBareServer();
             Assert.Same(Game.Scene.GetComponent<SessionComponent>(), SessionComponent.Instance);
 
             SessionComponent.Instance.Dispose();
