@@ -22,7 +22,7 @@ namespace ETModel
 
         public ushort GetMessageOpCodeF(string fullName)
         {
-            return this.MessageTypes.First(type => type.FullName == fullName).GetCustomAttribute<MessageAttribute>().Opcode;
+            return Single<EventSystem>.Ins.GetTypes().First(type => type.FullName == fullName).GetCustomAttribute<MessageAttribute>().Opcode;
         }
     }
 
