@@ -7,6 +7,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using ETModel;
 using Google.Protobuf;
 
@@ -29,11 +30,11 @@ namespace GameServer
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
-            Accept(listener);
+            _ = Accept(listener);
             return ((IPEndPoint)listener.LocalEndpoint).Port;
         }
 
-        private static async void Accept(TcpListener listener)
+        private static async Task Accept(TcpListener listener)
         {
             while (true)
             {
