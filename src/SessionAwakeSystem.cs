@@ -9,7 +9,10 @@ namespace ETHotfix
 		{
 			self.session = session;
 			SessionCallbackComponent sessionCallbackComponent = self.session.GetComponent<SessionCallbackComponent>();
-			sessionCallbackComponent = self.session.AddComponent<SessionCallbackComponent>();
+			if (sessionCallbackComponent == null)
+			{
+				sessionCallbackComponent = self.session.AddComponent<SessionCallbackComponent>();
+			}
 			// Incoming messages on the model session go to this wrapper's Run, and disposing the
 			// model session disposes this wrapper.
 			sessionCallbackComponent.MessageCallback = (s, flag, opcode, memoryStream) => { self.Run(s, flag, opcode, memoryStream); };

@@ -46,6 +46,16 @@ namespace Hotfix.Tests
         }
 
         [Fact]
+        public async Task ASecondWrapperForTheSameModelSessionTakesItsReplies()
+        {
+            Start();
+            ETHotfix.Session second = Single<EventSystem>.Ins.Create<ETHotfix.Session, ETModel.Session>(SessionComponent.Instance.Session.session);
+            async Task<IResponse> CallOnSecond() => await second.Call(new C2L_GetUserInfo());
+            IResponse response = await CallOnSecond().WaitAsync(Wait);
+            Assert.IsType<L2C_GetUserInfo>(response);
+        }
+
+        [Fact]
         public async Task TwoCallsInFlightEachGetTheirOwnReply()
         {
             Start();
