@@ -49,9 +49,8 @@ namespace Hotfix.Tests
         public async Task ASecondWrapperForTheSameModelSessionTakesItsReplies()
         {
             Start();
-            ETHotfix.Session second = Single<EventSystem>.Ins.Create<ETHotfix.Session, ETModel.Session>(SessionComponent.Instance.Session.session);
-            async Task<IResponse> CallOnSecond() => await second.Call(new C2L_GetUserInfo());
-            IResponse response = await CallOnSecond().WaitAsync(Wait);
+            SessionComponent.Instance.Session = Single<EventSystem>.Ins.Create<ETHotfix.Session, ETModel.Session>(SessionComponent.Instance.Session.session);
+            IResponse response = await Call(new C2L_GetUserInfo()).WaitAsync(Wait);
             Assert.IsType<L2C_GetUserInfo>(response);
         }
 
