@@ -83,23 +83,23 @@ namespace ETHotfix
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
 
             if (RpcId != 0)
             {
-                num += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
+                size += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
             }
             if (ActorId != 0L)
             {
-                num += 2 + CodedOutputStream.ComputeInt64Size(ActorId);
+                size += 2 + CodedOutputStream.ComputeInt64Size(ActorId);
             }
             if (Message.Length != 0)
             {
                 // One tag byte; ComputeStringSize already counts the length prefix and the UTF-8
                 // bytes.
-                num += 1 + CodedOutputStream.ComputeStringSize(Message);
+                size += 1 + CodedOutputStream.ComputeStringSize(Message);
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(CodedInputStream input)
@@ -111,10 +111,10 @@ namespace ETHotfix
             rpcId_ = 0;
             actorId_ = 0L;
 
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 10:
                         {

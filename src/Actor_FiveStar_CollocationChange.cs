@@ -81,21 +81,21 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (RpcId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
 			if (IsCollocation != false)
 			{
 				// One tag byte plus one byte for the bool value.
-				num = num + 1 + 1;
+				size = size + 1 + 1;
 			}
-			return num;
+			return size;
 		}
 		
 		/// <summary>
@@ -106,11 +106,10 @@ namespace ETHotfix
 			isCollocation_ = false;
 			rpcId_ = 0;
 			actorId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 8u:
 						IsCollocation = input.ReadBool();

@@ -302,61 +302,61 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (RpcId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
 			// Players' size includes, for each entry, the tag, the length prefix and the nested
 			// message bytes.
-			num = num + players_.CalculateSize(_repeated_players_codec);
+			size = size + players_.CalculateSize(_repeated_players_codec);
 			if (RoomId != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
 			}
 			if (FriendsCircleId != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
 			}
 			if (RoomType != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomType);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomType);
 			}
-			num = num + configs_.CalculateSize(_repeated_configs_codec);
+			size = size + configs_.CalculateSize(_repeated_configs_codec);
 			if (CurrRestSeatIndex != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrRestSeatIndex);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrRestSeatIndex);
 			}
 			if (CurrRoomStateType != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrRoomStateType);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrRoomStateType);
 			}
 			if (ResidueCardCount != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ResidueCardCount);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ResidueCardCount);
 			}
 			if (IsDaPiaoBeing != false)
 			{
 				// Bool field: one tag byte plus one value byte.
-				num = num + 1 + 1;
+				size = size + 1 + 1;
 			}
 			if (EndPlayCardSize != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(EndPlayCardSize);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(EndPlayCardSize);
 			}
 			if (CurrOfficNum != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrOfficNum);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(CurrOfficNum);
 			}
 			if (FengId != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FengId);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FengId);
 			}
-			return num;
+			return size;
 		}
 		
 		/// <summary>
@@ -365,7 +365,7 @@ namespace ETHotfix
 		/// </summary>
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			for (var i = 0; i < players_.Count; i++)
 			{
 				MessagePool.Instance.Recycle(players_[i]);
@@ -384,10 +384,9 @@ namespace ETHotfix
 			fengId_ = 0;
 			rpcId_ = 0;
 			actorId_ = 0L;
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 10u:
 						players_.AddEntriesFrom(input, _repeated_players_codec);

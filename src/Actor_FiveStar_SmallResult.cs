@@ -103,22 +103,22 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (RpcId != 0)
 			{
 				// Adds 2 for the two-byte tag, matching the tag written for RpcId in WriteTo.
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
-			num = num + smallPlayerResults_.CalculateSize(_repeated_smallPlayerResults_codec);
+			size = size + smallPlayerResults_.CalculateSize(_repeated_smallPlayerResults_codec);
 			if (MaiMaCard != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(MaiMaCard);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(MaiMaCard);
 			}
-			return num;
+			return size;
 		}
 		
 		/// <summary>
@@ -127,7 +127,7 @@ namespace ETHotfix
 		/// </summary>
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			for (var i = 0; i < smallPlayerResults_.Count; i++)
 			{
 				// Hands old entries back to the pool before clearing so they can be fetched again
@@ -138,10 +138,9 @@ namespace ETHotfix
 			maiMaCard_ = 0;
 			rpcId_ = 0;
 			actorId_ = 0L;
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 10u:
 						smallPlayerResults_.AddEntriesFrom(input, _repeated_smallPlayerResults_codec);

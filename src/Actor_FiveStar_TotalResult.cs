@@ -80,18 +80,18 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (RpcId != 0)
 			{
 				// RpcId and ActorId carry 2-byte tags, so each adds 2 plus its varint size.
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0)
 			{
-				num = num + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size = size + 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
-			num = num + totalPlayerResults_.CalculateSize(_repeated_totalPlayerResults_codec);
-			return num;
+			size = size + totalPlayerResults_.CalculateSize(_repeated_totalPlayerResults_codec);
+			return size;
 		}
 		
 		/// <summary>
@@ -100,7 +100,7 @@ namespace ETHotfix
 		/// </summary>
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			for (var i = 0; i < totalPlayerResults_.Count; i++)
 			{
 				MessagePool.Instance.Recycle(totalPlayerResults_[i]);
@@ -108,10 +108,9 @@ namespace ETHotfix
 			totalPlayerResults_.Clear();
 			rpcId_ = 0;
 			actorId_ = 0L;
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 10u:
 						totalPlayerResults_.AddEntriesFrom(input, _repeated_totalPlayerResults_codec);

@@ -113,17 +113,16 @@ namespace ETHotfix
             isFirst_ = false;
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                uint num2 = num;
                 // Tags up to 16 are fields 1 and 2. Anything above is either the header fields 90
                 // and 94 or unknown.
-                if (num2 <= 16u)
+                if (tag <= 16u)
                 {
-                    if (num2 != 8u)
+                    if (tag != 8u)
                     {
-                        if (num2 == 16u)
+                        if (tag == 16u)
                         {
                             IsFirst = input.ReadBool();
                             continue;
@@ -137,7 +136,7 @@ namespace ETHotfix
                 }
                 else
                 {
-                    switch (num2)
+                    switch (tag)
                     {
                         case 720u:
                             RpcId = input.ReadInt32();

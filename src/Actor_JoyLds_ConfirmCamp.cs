@@ -154,21 +154,20 @@ namespace ETHotfix
             hands_.Clear();
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                uint num2 = num;
                 // The nested tests are a flattened switch. Tags of 24 and under cover fields 1 to
                 // 3. Larger tags cover field 4 and the header.
-                if (num2 <= 24u)
+                if (tag <= 24u)
                 {
-                    if (num2 != 8u)
+                    if (tag != 8u)
                     {
                         // Both 16 (unpacked varint) and 18 (packed) are accepted for field 2, so
                         // senders using either encoding are read correctly.
-                        if (num2 != 16u && num2 != 18u)
+                        if (tag != 16u && tag != 18u)
                         {
-                            if (num2 == 24u)
+                            if (tag == 24u)
                             {
                                 SeatIndex = input.ReadInt32();
                                 continue;
@@ -186,9 +185,9 @@ namespace ETHotfix
                         continue;
                     }
                 }
-                else if (num2 != 32u && num2 != 34u)
+                else if (tag != 32u && tag != 34u)
                 {
-                    switch (num2)
+                    switch (tag)
                     {
                         case 720u:
                             RpcId = input.ReadInt32();

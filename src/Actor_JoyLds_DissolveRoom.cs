@@ -74,13 +74,13 @@ namespace ETHotfix
             // Reset before reading because the parser reuses pooled objects.
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
                 // Tag 720 is RpcId and tag 752 is ActorId. Any other tag is skipped and lost.
-                if (num != 720)
+                if (tag != 720)
                 {
-                    if (num != 752)
+                    if (tag != 752)
                     {
                         input.SkipLastField();
                     }

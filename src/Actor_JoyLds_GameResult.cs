@@ -125,16 +125,15 @@ namespace ETHotfix
 
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                uint num2 = num;
                 // Tags up to 18 cover fields 1 and 2. Larger tags are the header or unknown.
-                if (num2 <= 18u)
+                if (tag <= 18u)
                 {
-                    if (num2 != 8u)
+                    if (tag != 8u)
                     {
-                        if (num2 == 18u)
+                        if (tag == 18u)
                         {
                             playerResults_.AddEntriesFrom(input, _repeated_playerResults_codec);
                             continue;
@@ -148,7 +147,7 @@ namespace ETHotfix
                 }
                 else
                 {
-                    switch (num2)
+                    switch (tag)
                     {
                         case 720u:
                             RpcId = input.ReadInt32();

@@ -100,10 +100,10 @@ namespace ETHotfix
             seatIndex_ = 0;
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                     {

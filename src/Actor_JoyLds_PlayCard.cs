@@ -150,21 +150,20 @@ namespace ETHotfix
             hands_.Clear();
             rpcId_ = 0;
             actorId_ = 0L;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                uint num2 = num;
                 // Tags of 24 and under cover fields 1 to 3. Larger tags cover field 4 and the
                 // header fields.
-                if (num2 <= 24u)
+                if (tag <= 24u)
                 {
-                    if (num2 != 8u)
+                    if (tag != 8u)
                     {
                         // Tags 16 and 18 both feed Cards, so unpacked and packed input are both
                         // accepted.
-                        if (num2 != 16u && num2 != 18u)
+                        if (tag != 16u && tag != 18u)
                         {
-                            if (num2 == 24u)
+                            if (tag == 24u)
                             {
                                 PlayCardType = input.ReadInt32();
                                 continue;
@@ -182,9 +181,9 @@ namespace ETHotfix
                         continue;
                     }
                 }
-                else if (num2 != 32u && num2 != 34u)
+                else if (tag != 32u && tag != 34u)
                 {
-                    switch (num2)
+                    switch (tag)
                     {
                         case 720u:
                             RpcId = input.ReadInt32();

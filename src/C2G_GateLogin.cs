@@ -67,19 +67,19 @@ namespace ETHotfix
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
 
             if (RpcId != 0)
             {
                 // Two tag bytes here and one for field 1; zero fields add nothing, matching
                 // WriteTo.
-                num += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
+                size += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
             }
             if (Key != 0)
             {
-                num += 1 + CodedOutputStream.ComputeInt64Size(Key);
+                size += 1 + CodedOutputStream.ComputeInt64Size(Key);
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(CodedInputStream input)
@@ -88,10 +88,10 @@ namespace ETHotfix
             key_ = 0L;
             rpcId_ = 0;
 
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Key = input.ReadInt64();

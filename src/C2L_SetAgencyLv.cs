@@ -99,33 +99,33 @@ namespace ETHotfix
 		{
 			// The field order here differs from WriteTo, but only the sum matters. The low fields
 			// take a 1-byte tag and the 90+ fields a 2-byte tag.
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 			if (this.Account.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Account);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Account);
 			}
 			if (this.Password.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Password);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Password);
 			}
 			if (this.AgencyUserId != 0L)
 			{
-				num += 1 + CodedOutputStream.ComputeInt64Size(this.AgencyUserId);
+				size += 1 + CodedOutputStream.ComputeInt64Size(this.AgencyUserId);
 			}
 			if (this.AgencyLv != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeInt32Size(this.AgencyLv);
+				size += 1 + CodedOutputStream.ComputeInt32Size(this.AgencyLv);
 			}
 
-			return num;
+			return size;
 		}
 		//------------------------------------------------------------------------------------------------
 		public void MergeFrom(CodedInputStream input)
@@ -138,10 +138,10 @@ namespace ETHotfix
 			this.userId_ = 0L;
 			this.account_ = "";
 			this.password_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					// Tag values equal field number times 8 plus wire type. For example, 16 is
 					// 2×8+0, which is AgencyLv as a varint.

@@ -98,36 +98,36 @@ namespace ETHotfix
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 			if (this.user_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(this.User);
+				size += 2 + CodedOutputStream.ComputeMessageSize(this.User);
 			}
 			if (this.SessionActorId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
 			}
 			if (this.ToyGameId != 0L)
 			{
-				num += 1 + CodedOutputStream.ComputeInt64Size(this.ToyGameId);
+				size += 1 + CodedOutputStream.ComputeInt64Size(this.ToyGameId);
 			}
 
 			// RepeatedField computes its own tag and length overhead using the same codec as
 			// WriteTo, so nothing is added here.
-			num += this.roomConfigLists_.CalculateSize(_repeated_roomConfigLists_codec);
+			size += this.roomConfigLists_.CalculateSize(_repeated_roomConfigLists_codec);
 			if (this.FriendsCircleId != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeInt32Size(this.FriendsCircleId);
+				size += 1 + CodedOutputStream.ComputeInt32Size(this.FriendsCircleId);
 			}
-			return num;
+			return size;
 		}
 		public void MergeFrom(CodedInputStream input)
 		{
@@ -142,15 +142,14 @@ namespace ETHotfix
 			if (user_ != null) MessagePool.Instance.Recycle(user_);
 			this.user_ = null;
 			this.sessionActorId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
 				// Tags up to 24 are the room fields and larger ones are the actor fields. Each
 				// check must sit in the branch its value falls into.
-				if (num2 <= 24u)
+				if (tag <= 24u)
 				{
-					if (num2 == 8u)
+					if (tag == 8u)
 					{
 						this.ToyGameId = input.ReadInt64();
 						continue;
@@ -158,12 +157,12 @@ namespace ETHotfix
 					// Field 2 is accepted both unpacked (tag 16, one varint per element) and
 					// packed (tag 18). AddEntriesFrom appends, so several chunks concatenate into
 					// one list.
-					if (num2 == 16u||num2 == 18u)
+					if (tag == 16u||tag == 18u)
 					{
 						this.roomConfigLists_.AddEntriesFrom(input, _repeated_roomConfigLists_codec);
 						continue;
 					}
-					if (num2 == 24u)
+					if (tag == 24u)
 					{
 						this.FriendsCircleId = input.ReadInt32();
 						continue;
@@ -171,17 +170,17 @@ namespace ETHotfix
 				}
 				else
 				{
-					if (num2 == 720u)
+					if (tag == 720u)
 					{
 						this.RpcId = input.ReadInt32();
 						continue;
 					}
-					if (num2 == 728u)
+					if (tag == 728u)
 					{
 						this.UserId = input.ReadInt64();
 						continue;
 					}
-					if (num2 == 738u)
+					if (tag == 738u)
 					{
 						if (this.user_ == null)
 						{
@@ -190,7 +189,7 @@ namespace ETHotfix
 						input.ReadMessage(this.user_);
 						continue;
 					}
-					if (num2 == 744u)
+					if (tag == 744u)
 					{
 						this.SessionActorId = input.ReadInt64();
 						continue;

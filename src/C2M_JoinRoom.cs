@@ -79,32 +79,32 @@ namespace ETHotfix
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 			if (this.user_ != null)
 			{
-				num += 2 + CodedOutputStream.ComputeMessageSize(this.User);
+				size += 2 + CodedOutputStream.ComputeMessageSize(this.User);
 			}
 			if (this.SessionActorId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
 			}
 			
 			// RoomId costs a 1-byte tag (8) plus its varint, matching the write near the top of
 			// WriteTo.
 			if (this.RoomId != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeInt32Size(this.RoomId);
+				size += 1 + CodedOutputStream.ComputeInt32Size(this.RoomId);
 			}
 			
-			return num;
+			return size;
 		}
 		public void MergeFrom(CodedInputStream input)
 		{
@@ -116,20 +116,19 @@ namespace ETHotfix
 			if (user_ != null) MessagePool.Instance.Recycle(user_);
 			this.user_ = null;
 			this.sessionActorId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
 				// The split at 720 places tags 8 and 720 in the first branch and 728 to 744 in the
 				// second. New tags must be added to the matching side.
-				if (num2 <= 720u)
+				if (tag <= 720u)
 				{
-					if (num2 == 8u)
+					if (tag == 8u)
 					{
 						this.RoomId = input.ReadInt32();
 						continue;
 					}
-					if (num2 == 720u)
+					if (tag == 720u)
 					{
 						this.RpcId = input.ReadInt32();
 						continue;
@@ -137,12 +136,12 @@ namespace ETHotfix
 				}
 				else
 				{
-					if (num2 == 728u)
+					if (tag == 728u)
 					{
 						this.UserId = input.ReadInt64();
 						continue;
 					}
-					if (num2 == 738u)
+					if (tag == 738u)
 					{
 						if (this.user_ == null)
 						{
@@ -153,7 +152,7 @@ namespace ETHotfix
 						input.ReadMessage(this.user_);
 						continue;
 					}
-					if (num2 == 744u)
+					if (tag == 744u)
 					{
 						this.SessionActorId = input.ReadInt64();
 						continue;

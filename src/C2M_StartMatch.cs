@@ -77,30 +77,30 @@ namespace ETHotfix
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 			if (this.user_ != null)
 			{
 				// ComputeMessageSize includes the nested User's length prefix, so only the 2-byte
 				// tag is added here.
-				num += 2 + CodedOutputStream.ComputeMessageSize(this.User);
+				size += 2 + CodedOutputStream.ComputeMessageSize(this.User);
 			}
 			if (this.SessionActorId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.SessionActorId);
 			}
 			if (this.MatchRoomId != 0L)
 			{
-				num += 1 + CodedOutputStream.ComputeInt64Size(this.MatchRoomId);
+				size += 1 + CodedOutputStream.ComputeInt64Size(this.MatchRoomId);
 			}
-			return num;
+			return size;
 		}
 		public void MergeFrom(CodedInputStream input)
 		{
@@ -112,20 +112,19 @@ namespace ETHotfix
 			if (user_ != null) MessagePool.Instance.Recycle(user_);
 			this.user_ = null;
 			this.sessionActorId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
 				// Tags are split at 720 to shorten the comparison chain. Both branches must
 				// together cover every handled tag, or a field falls through to SkipLastField.
-				if (num2 <= 720u)
+				if (tag <= 720u)
 				{
-					if (num2 == 8u)
+					if (tag == 8u)
 					{
 						this.MatchRoomId = input.ReadInt64();
 						continue;
 					}
-					if (num2 == 720u)
+					if (tag == 720u)
 					{
 						this.RpcId = input.ReadInt32();
 						continue;
@@ -133,12 +132,12 @@ namespace ETHotfix
 				}
 				else
 				{
-					if (num2 == 728u)
+					if (tag == 728u)
 					{
 						this.UserId = input.ReadInt64();
 						continue;
 					}
-					if (num2 == 738u)
+					if (tag == 738u)
 					{
 						if (this.user_ == null)
 						{
@@ -150,7 +149,7 @@ namespace ETHotfix
 						input.ReadMessage(this.user_);
 						continue;
 					}
-					if (num2 == 744u)
+					if (tag == 744u)
 					{
 						this.SessionActorId = input.ReadInt64();
 						continue;

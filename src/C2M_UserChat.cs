@@ -60,23 +60,23 @@ namespace ETHotfix
 			// Fields 90 and above need two tag bytes and fields below 16 need one. That is where
 			// the 2 and the 1 added below come from. The sum does not depend on order, so it may
 			// differ from the WriteTo order.
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
 				// Example: RpcId = 300 gives 2 tag bytes + 2 varint bytes = 4.
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (UserId != 0L)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
 			}
 			if (chatInfo_ != null)
 			{
 				// The 1 is the tag byte. ComputeMessageSize already includes the length prefix in
 				// front of the nested message.
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(ChatInfo);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(ChatInfo);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -92,10 +92,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			userId_ = 0L;
 
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10:
 					{
@@ -185,20 +185,20 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (Error != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(Error);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(Error);
 			}
 			if (Message.Length != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
 			}
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
@@ -206,10 +206,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720:
 					{
@@ -298,24 +298,24 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0L)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
 			if (UserId != 0L)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
 			}
 			if (chatInfo_ != null)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(ChatInfo);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(ChatInfo);
 			}
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
@@ -327,10 +327,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			actorId_ = 0L;
 
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					// Placing default first does not change matching: any tag other than the four
 					// below is skipped.
@@ -426,21 +426,21 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (ChatType != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ChatType);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ChatType);
 			}
 			if (Content.Length != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Content);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Content);
 			}
 			if (VoiceContent.Length != 0)
 			{
 				// Example: 100 voice bytes cost 1 tag + 1 length + 100 = 102 bytes.
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(VoiceContent);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(VoiceContent);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -451,10 +451,10 @@ namespace ETHotfix
 			chatType_ = 0;
 			content_ = "";
 			voiceContent_ = Google.Protobuf.ByteString.Empty;
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8:
 					{

@@ -149,32 +149,32 @@ namespace ETHotfix
 		/// </summary>
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (SeatIndex != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SeatIndex);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SeatIndex);
 			}
 			if (HuPaiCount != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(HuPaiCount);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(HuPaiCount);
 			}
 			if (ZiMoCount != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ZiMoCount);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(ZiMoCount);
 			}
 			if (FangChongCount != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FangChongCount);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FangChongCount);
 			}
 			if (GangPaiCount != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(GangPaiCount);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(GangPaiCount);
 			}
 			if (TotalSocre != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(TotalSocre);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(TotalSocre);
 			}
-			return num;
+			return size;
 		}
 		
 		/// <summary>
@@ -188,11 +188,10 @@ namespace ETHotfix
 			fangChongCount_ = 0;
 			gangPaiCount_ = 0;
 			totalSocre_ = 0;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 8u:
 						SeatIndex = input.ReadInt32();

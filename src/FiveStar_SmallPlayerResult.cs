@@ -210,35 +210,35 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			var num = 0;
+			var size = 0;
 			if (SeatIndex != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SeatIndex);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SeatIndex);
 			}
 			if (PlayerResultType != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(PlayerResultType);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(PlayerResultType);
 			}
 			if (GetScore != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(GetScore);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(GetScore);
 			}
 			if (SamllGangPaiScore != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SamllGangPaiScore);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(SamllGangPaiScore);
 			}
 			if (NowScore != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(NowScore);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(NowScore);
 			}
-			num = num + hands_.CalculateSize(_repeated_hands_codec);
-			num = num + pengGangInfos_.CalculateSize(_repeated_pengGangInfos_codec);
-			num = num + huPaiTypes_.CalculateSize(_repeated_huPaiTypes_codec);
+			size = size + hands_.CalculateSize(_repeated_hands_codec);
+			size = size + pengGangInfos_.CalculateSize(_repeated_pengGangInfos_codec);
+			size = size + huPaiTypes_.CalculateSize(_repeated_huPaiTypes_codec);
 			if (WinCard != 0)
 			{
-				num = num + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(WinCard);
+				size = size + 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(WinCard);
 			}
-			return num;
+			return size;
 		}
 		
 		/// <summary>
@@ -255,7 +255,7 @@ namespace ETHotfix
 			hands_.Clear();
 			huPaiTypes_.Clear();
 			winCard_ = 0;
-			uint num;
+			uint tag;
 			// Nested operate infos are returned to the pool before the list is cleared, since the
 			// parser fetches new ones from that pool.
 			for (var i = 0; i < pengGangInfos_.Count; i++)
@@ -263,10 +263,9 @@ namespace ETHotfix
 				MessagePool.Instance.Recycle(pengGangInfos_[i]);
 			}
 			pengGangInfos_.Clear();
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				var num2 = num;
-				switch (num2)
+				switch (tag)
 				{
 					case 8u:
 						SeatIndex = input.ReadInt32();

@@ -61,21 +61,21 @@ namespace ETHotfix
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.DataId != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt32Size(this.DataId);
+			 	size += 1 + CodedOutputStream.ComputeInt32Size(this.DataId);
 			}
 
             if (this.ToyGameId != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt64Size(this.ToyGameId);
+			 	size += 1 + CodedOutputStream.ComputeInt64Size(this.ToyGameId);
 			}
 
-			num += this.miltaryRecordDatas.CalculateSize(_repeated_miltaryRecordDatas_codec);
+			size += this.miltaryRecordDatas.CalculateSize(_repeated_miltaryRecordDatas_codec);
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -90,10 +90,10 @@ namespace ETHotfix
 			}
 			this.miltaryRecordDatas.Clear();
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					// Unknown tags are skipped, so a sender with extra fields can still be read.
 					default:
@@ -161,19 +161,19 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.Opcode != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt32Size(this.Opcode);
+			 	size += 1 + CodedOutputStream.ComputeInt32Size(this.Opcode);
 			}
 
             if (this.Data.Length != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeBytesSize(this.Data);
+			 	size += 1 + CodedOutputStream.ComputeBytesSize(this.Data);
 			}
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -182,10 +182,10 @@ namespace ETHotfix
 			this.Opcode = 0;
 			this.Data = ByteString.Empty;
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

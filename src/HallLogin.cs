@@ -41,19 +41,19 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.UserId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+			 	size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -61,10 +61,10 @@ namespace ETHotfix
 			this.RpcId = 0;
 			this.UserId = 0;
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -147,29 +147,29 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.Error != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
             if (this.Message.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 
             if (this.BeansNum != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt32Size(this.BeansNum);
+			 	size += 1 + CodedOutputStream.ComputeInt32Size(this.BeansNum);
 			}
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -180,10 +180,10 @@ namespace ETHotfix
 			// Every field is reset because the instance may come from the pool.
 			this.Message = "";
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -258,21 +258,21 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.UserId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+			 	size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
-			num += this.queryUserIds.CalculateSize(_repeated_queryUserIds_codec);
+			size += this.queryUserIds.CalculateSize(_repeated_queryUserIds_codec);
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -281,10 +281,10 @@ namespace ETHotfix
 			this.RpcId = 0;
 			this.UserId = 0;
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -366,26 +366,26 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.Error != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
             if (this.Message.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 
-			num += this.userInfos.CalculateSize(_repeated_userInfos_codec);
+			size += this.userInfos.CalculateSize(_repeated_userInfos_codec);
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -401,10 +401,10 @@ namespace ETHotfix
 			this.Error = 0;
 			this.Message = "";
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -502,34 +502,34 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.UserId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+			 	size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
             if (this.Account.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Account);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Account);
 			}
 
             if (this.Password.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Password);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Password);
 			}
 
             if (this.QueryUserId != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt64Size(this.QueryUserId);
+			 	size += 1 + CodedOutputStream.ComputeInt64Size(this.QueryUserId);
 			}
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -540,10 +540,10 @@ namespace ETHotfix
 			this.Account = "";
 			this.Password = "";
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -632,26 +632,26 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.Error != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
             if (this.Message.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 
-			num += this.records.CalculateSize(_repeated_records_codec);
+			size += this.records.CalculateSize(_repeated_records_codec);
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -667,10 +667,10 @@ namespace ETHotfix
 			this.Error = 0;
 			this.Message = "";
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();
@@ -790,46 +790,46 @@ namespace ETHotfix
 		
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 
             if (this.RpcId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+			 	size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
             if (this.UserId != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+			 	size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
             if (this.Account.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Account);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Account);
 			}
 
             if (this.Password.Length != 0)
 			{
-			 	num += 2 + CodedOutputStream.ComputeStringSize(this.Password);
+			 	size += 2 + CodedOutputStream.ComputeStringSize(this.Password);
 			}
 
             if (this.WinPrizeId != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt64Size(this.WinPrizeId);
+			 	size += 1 + CodedOutputStream.ComputeInt64Size(this.WinPrizeId);
 			}
 
             if (this.Type != 0)
 			{
-			 	num += 1 + CodedOutputStream.ComputeInt32Size(this.Type);
+			 	size += 1 + CodedOutputStream.ComputeInt32Size(this.Type);
 			}
 
             if (this.Remark.Length != 0)
 			{
 			 	// Remark is field 3, so its tag takes one byte, unlike the two-byte tags of
 			 	// Account and Password.
-			 	num += 1 + CodedOutputStream.ComputeStringSize(this.Remark);
+			 	size += 1 + CodedOutputStream.ComputeStringSize(this.Remark);
 			}
 			
-			return num;
+			return size;
 		}
 		
 		public void MergeFrom(CodedInputStream input)
@@ -844,10 +844,10 @@ namespace ETHotfix
 			this.Account = "";
 			this.Password = "";
 
-            uint num;
-			while ((num = input.ReadTag()) != 0)
+            uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

@@ -31,18 +31,18 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (SeatIndex != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeInt32Size(this.SeatIndex);
+				size += 1 + CodedOutputStream.ComputeInt32Size(this.SeatIndex);
 			}
 
 			if (user_ != null)
 			{
-				num += 1 + CodedOutputStream.ComputeMessageSize(this.User);
+				size += 1 + CodedOutputStream.ComputeMessageSize(this.User);
 			}
 
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -56,10 +56,10 @@ namespace ETHotfix
 			if (this.user_ != null)
 				MessagePool.Instance.Recycle(user_);
 			this.user_ = null;
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8U:
 						this.SeatIndex = input.ReadInt32();

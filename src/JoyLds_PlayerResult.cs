@@ -74,10 +74,10 @@ namespace ETHotfix
             // Reset before reading because the object may be reused from the pool.
             seatIndex_ = 0;
             getBeabs_ = 0;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                     {

@@ -53,22 +53,22 @@ namespace ETHotfix
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
 				// The 2 covers the two-byte tag for field 90. This must stay in step with the
 				// conditions in WriteTo.
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 			if (this.Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
-			return num;
+			return size;
 		}
 		public void MergeFrom(CodedInputStream input)
 		{
@@ -76,10 +76,10 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720u:
 						{

@@ -63,25 +63,25 @@ namespace ETHotfix
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 			if (this.Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 			if (this.Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 			
 			// The field takes a 1-byte tag plus the nested size with its length prefix. Without
 			// this line the computed size would be short whenever RoomInfo is set.
 			if (this.roomInfo_ != null)
-				num += 1 + CodedOutputStream.ComputeMessageSize(this.RoomInfo);
-			return num;
+				size += 1 + CodedOutputStream.ComputeMessageSize(this.RoomInfo);
+			return size;
 		}
 		public void MergeFrom(CodedInputStream input)
 		{
@@ -93,15 +93,14 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 <= 720u)
+				if (tag <= 720u)
 				{
 					// Tag 10 is below 720, so it is tested in the lower branch. Moving it to the
 					// other branch would make RoomInfo be skipped silently.
-					if (num2 == 10u)
+					if (tag == 10u)
 					{
 						if (this.roomInfo_ == null)
 						{
@@ -113,7 +112,7 @@ namespace ETHotfix
 						continue;
 					}
 
-					if (num2 == 720u)
+					if (tag == 720u)
 					{
 						this.RpcId = input.ReadInt32();
 						continue;
@@ -121,12 +120,12 @@ namespace ETHotfix
 				}
 				else
 				{
-					if (num2 == 728u)
+					if (tag == 728u)
 					{
 						this.Error = input.ReadInt32();
 						continue;
 					}
-					else if (num2 == 738u)
+					else if (tag == 738u)
 					{
 						this.Message = input.ReadString();
 						continue;

@@ -110,35 +110,35 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			// The repeated field's size already includes one tag byte and one length prefix per
 			// element.
-			num += matchPlayerInfos_.CalculateSize(_repeated_matchPlayerInfos_codec);
+			size += matchPlayerInfos_.CalculateSize(_repeated_matchPlayerInfos_codec);
 			if (RoomType != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomType);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomType);
 			}
 			if (roomConfig_ != null)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(RoomConfig);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(RoomConfig);
 			}
 			if (NeedJeweNumCount != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(NeedJeweNumCount);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(NeedJeweNumCount);
 			}
 			if (RoomId != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
 			}
 			if (FriendsCircleId != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -147,7 +147,7 @@ namespace ETHotfix
 		/// </summary>
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			for (int i = 0; i < matchPlayerInfos_.Count; i++)
 			{
 				MessagePool.Instance.Recycle(matchPlayerInfos_[i]);
@@ -162,9 +162,9 @@ namespace ETHotfix
 			friendsCircleId_ = 0;
 			rpcId_ = 0;
 
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10:
 					{
@@ -267,20 +267,20 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (RoomId != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RoomId);
 			}
 			if (RoomActorId != 0L)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(RoomActorId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(RoomActorId);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -291,10 +291,10 @@ namespace ETHotfix
 			roomId_ = 0;
 			roomActorId_ = 0L;
 			rpcId_ = 0;
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8:
 					{

@@ -37,18 +37,18 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -59,10 +59,10 @@ namespace ETHotfix
 		{
 			this.rpcId_ = 0;
 			this.userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720U:
 						this.RpcId = input.ReadInt32();
@@ -126,23 +126,23 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
 			if (Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(CodedInputStream input)
@@ -150,10 +150,10 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720U:
 						this.RpcId = input.ReadInt32();
@@ -220,24 +220,24 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
 			if (CommodityId != 0L)
 			{
 				// A one-byte tag (8) suffices because field 1 is below 16.
-				num += 1 + CodedOutputStream.ComputeInt64Size(this.CommodityId);
+				size += 1 + CodedOutputStream.ComputeInt64Size(this.CommodityId);
 			}
 
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(CodedInputStream input)
@@ -245,10 +245,10 @@ namespace ETHotfix
 			this.commodityId_ = 0L;
 			this.rpcId_ = 0;
 			this.userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8U:
 						this.CommodityId = input.ReadInt64();
@@ -327,33 +327,33 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 
 			if (Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(Error);
 			}
 
 			if (Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(Message);
 			}
 
 			if (PrepayId.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(PrepayId);
+				size += 1 + CodedOutputStream.ComputeStringSize(PrepayId);
 			}
 
 			if (NonceStr.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(NonceStr);
+				size += 1 + CodedOutputStream.ComputeStringSize(NonceStr);
 			}
 
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -367,10 +367,10 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10U:
 						this.PrepayId = input.ReadString();

@@ -61,33 +61,33 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
 			if (this.Account.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(Account);
+				size += 1 + CodedOutputStream.ComputeStringSize(Account);
 			}
 
 			if (this.Password.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(Password);
+				size += 1 + CodedOutputStream.ComputeStringSize(Password);
 			}
 
 			if (this.QueryUserId != 0L)
 			{
-				num += 1 + CodedOutputStream.ComputeInt64Size(this.QueryUserId);
+				size += 1 + CodedOutputStream.ComputeInt64Size(this.QueryUserId);
 			}
 
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(CodedInputStream input)
@@ -97,10 +97,10 @@ namespace ETHotfix
 			this.queryUserId_ = 0L;
 			this.rpcId_ = 0;
 			this.userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10U:
 						this.Account = input.ReadString();
@@ -175,26 +175,26 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (this.Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
 			if (this.Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(Message);
 			}
 
 			// The codec-computed size covers the tag and length prefix of each record, so nothing
 			// is added here.
-			num += this.topUpRecords_.CalculateSize(_repeated_topUpRecords_codec);
-			return num;
+			size += this.topUpRecords_.CalculateSize(_repeated_topUpRecords_codec);
+			return size;
 		}
 
 		/// <summary>
@@ -212,10 +212,10 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					// AddEntriesFrom appends one record for each tag 10, so records spread across
 					// the stream all accumulate.
@@ -307,33 +307,33 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (this.UserId != 0L)
 			{
-				num += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
+				size += 2 + CodedOutputStream.ComputeInt64Size(this.UserId);
 			}
 
 			if (this.Account.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(this.Account);
+				size += 1 + CodedOutputStream.ComputeStringSize(this.Account);
 			}
 
 			if (this.Password.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(this.Password);
+				size += 1 + CodedOutputStream.ComputeStringSize(this.Password);
 			}
 
 			if (this.OrderId.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(this.OrderId);
+				size += 1 + CodedOutputStream.ComputeStringSize(this.OrderId);
 			}
 
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -346,10 +346,10 @@ namespace ETHotfix
 			this.orderId_ = "";
 			this.rpcId_ = 0;
 			this.userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10U:
 						this.Account = input.ReadString();
@@ -420,23 +420,23 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.RpcId != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.RpcId);
 			}
 
 			if (this.Error != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
+				size += 2 + CodedOutputStream.ComputeInt32Size(this.Error);
 			}
 
 			if (this.Message.Length != 0)
 			{
-				num += 2 + CodedOutputStream.ComputeStringSize(this.Message);
+				size += 2 + CodedOutputStream.ComputeStringSize(this.Message);
 			}
 
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(CodedInputStream input)
@@ -444,10 +444,10 @@ namespace ETHotfix
 			this.rpcId_ = 0;
 			this.error_ = 0;
 			this.message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0U)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0U)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720U:
 						this.RpcId = input.ReadInt32();

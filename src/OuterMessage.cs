@@ -187,12 +187,12 @@ namespace ETHotfix
 			goodsAmount_ = 0;
 			topUpState_ = 0;
 			time_ = 0L;
-			uint num;
+			uint tag;
 			// ReadTag returns 0 at the end of the input, which ends the loop. An input with no
 			// bytes leaves every field at its default.
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -314,10 +314,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -470,10 +470,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -577,10 +577,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -709,10 +709,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -808,10 +808,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -917,10 +917,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -1011,10 +1011,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -1164,10 +1164,10 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{
@@ -1275,10 +1275,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					default:
 					{

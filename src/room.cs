@@ -54,20 +54,20 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (UserId != 0L)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
 			}
 			if (FriendsCircleId != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(FriendsCircleId);
 			}
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
@@ -75,10 +75,10 @@ namespace ETHotfix
 			friendsCircleId_ = 0;
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8:
 					{
@@ -167,22 +167,22 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (Error != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(Error);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(Error);
 			}
 			if (Message.Length != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
 			}
 			// Each RoomInfo counts one tag byte, its length prefix and its body.
-			num += roomInfos_.CalculateSize(_repeated_roomInfos_codec);
-			return num;
+			size += roomInfos_.CalculateSize(_repeated_roomInfos_codec);
+			return size;
 		}
 
 		/// <summary>
@@ -191,7 +191,7 @@ namespace ETHotfix
 		/// </summary>
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			for (int i = 0; i < roomInfos_.Count; i++)
 			{
 				MessagePool.Instance.Recycle(roomInfos_[i]);
@@ -200,9 +200,9 @@ namespace ETHotfix
 			rpcId_ = 0;
 			error_ = 0;
 			message_ = "";
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10:
 					{
@@ -284,22 +284,22 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (ActorId != 0L)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(ActorId);
 			}
 			if (IsGameBeing != false)
 			{
 				// One tag byte plus one byte, because protobuf encodes a bool as a single-byte
 				// varint.
-				num += 1 + 1;
+				size += 1 + 1;
 			}
-			return num;
+			return size;
 		}
 
 		public void MergeFrom(Google.Protobuf.CodedInputStream input)
@@ -307,10 +307,10 @@ namespace ETHotfix
 			isGameBeing_ = false;
 			rpcId_ = 0;
 			actorId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8:
 					{
@@ -375,16 +375,16 @@ namespace ETHotfix
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RpcId != 0)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(RpcId);
 			}
 			if (UserId != 0L)
 			{
-				num += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
+				size += 2 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UserId);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -394,10 +394,10 @@ namespace ETHotfix
 		{
 			rpcId_ = 0;
 			userId_ = 0L;
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 720:
 					{
