@@ -9,7 +9,7 @@ namespace ETHotfix {
     /// <summary>
     /// 五星前端有用的玩家身上的数据
     /// </summary>
-    [global::ETModel.MessageAttribute((ushort)22026)]
+    [global::ETModel.MessageAttribute(22026)]
     public class FiveStarPlayer : pb::IMessage
     {
         /// <summary>
@@ -166,56 +166,56 @@ namespace ETHotfix {
             // varint, 18 is field 2 length-delimited. Field numbers here run from 1 to 15, which
             // keeps every tag to one byte.
             if (SeatIndex != 0) {
-                output.WriteRawTag((byte)8);
+                output.WriteRawTag(8);
                 output.WriteInt32(SeatIndex);
             }
             if (user_ != null) {
                 // A non-null User is always written, even an empty one, which costs tag 18 plus a
                 // length byte of 0.
-                output.WriteRawTag((byte)18);
+                output.WriteRawTag(18);
                 output.WriteMessage(User);
             }
             playCards_.WriteTo(output, _repeated_playCards_codec);
             operateInfos_.WriteTo(output, _repeated_operateInfos_codec);
             if (PiaoNum != 0) {
-                output.WriteRawTag((byte)40);
+                output.WriteRawTag(40);
                 output.WriteInt32(PiaoNum);
             }
             if (NowScore != 0) {
-                output.WriteRawTag((byte)48);
+                output.WriteRawTag(48);
                 output.WriteInt32(NowScore);
             }
             if (IsLiangDao != false) {
-                output.WriteRawTag((byte)56);
+                output.WriteRawTag(56);
                 output.WriteBool(IsLiangDao);
             }
             hands_.WriteTo(output, _repeated_hands_codec);
             if (ReadyState != false) {
-                output.WriteRawTag((byte)72);
+                output.WriteRawTag(72);
                 output.WriteBool(ReadyState);
             }
             if (IsAlreadyDaPiao != false) {
-                output.WriteRawTag((byte)80);
+                output.WriteRawTag(80);
                 output.WriteBool(IsAlreadyDaPiao);
             }
             if (HuPaiCount != 0) {
-                output.WriteRawTag((byte)88);
+                output.WriteRawTag(88);
                 output.WriteInt32(HuPaiCount);
             }
             if (FangChongCount != 0) {
-                output.WriteRawTag((byte)96);
+                output.WriteRawTag(96);
                 output.WriteInt32(FangChongCount);
             }
             if (ZiMoCount != 0) {
-                output.WriteRawTag((byte)104);
+                output.WriteRawTag(104);
                 output.WriteInt32(ZiMoCount);
             }
             if (GangPaiCount != 0) {
-                output.WriteRawTag((byte)112);
+                output.WriteRawTag(112);
                 output.WriteInt32(GangPaiCount);
             }
             if (JiaFengCount != 0) {
-                output.WriteRawTag((byte)120);
+                output.WriteRawTag(120);
                 output.WriteInt32(JiaFengCount);
             }
         }
@@ -392,7 +392,7 @@ namespace ETHotfix {
     /// <summary>
     /// 录像游戏初始化信息
     /// </summary>
-    [global::ETModel.MessageAttribute((ushort)22027)]
+    [global::ETModel.MessageAttribute(22027)]
     public class Video_GameInit : pb::IMessage
     {
         /// <summary>
@@ -448,16 +448,16 @@ namespace ETHotfix {
         public void WriteTo(pb::CodedOutputStream output) {
             roomConfigs_.WriteTo(output, _repeated_roomConfigs_codec);
             if (RoomNumber != 0) {
-                output.WriteRawTag((byte)16);
+                output.WriteRawTag(16);
                 output.WriteInt32(RoomNumber);
             }
             playerInfos_.WriteTo(output, _repeated_playerInfos_codec);
             if (OfficeNumber != 0) {
-                output.WriteRawTag((byte)32);
+                output.WriteRawTag(32);
                 output.WriteInt32(OfficeNumber);
             }
             if (FengId != 0) {
-                output.WriteRawTag((byte)40);
+                output.WriteRawTag(40);
                 output.WriteInt32(FengId);
             }
         }
@@ -531,7 +531,7 @@ namespace ETHotfix {
     /// There is one of these per player in Video_GameInit.PlayerInfos, which is field 3 with tag
     /// 26.
     /// </summary>
-    [global::ETModel.MessageAttribute((ushort)22028)]
+    [global::ETModel.MessageAttribute(22028)]
     public class Video_PlayerInfo : pb::IMessage
     {
         private static readonly pb::MessageParser<Video_PlayerInfo> _parser = new pb::MessageParser<Video_PlayerInfo>(() => (Video_PlayerInfo)MessagePool.Instance.Fetch(typeof(Video_PlayerInfo)));
@@ -601,31 +601,31 @@ namespace ETHotfix {
 
         public void WriteTo(pb::CodedOutputStream output) {
             if (NowScore != 0) {
-                output.WriteRawTag((byte)8);
+                output.WriteRawTag(8);
                 output.WriteInt32(NowScore);
             }
             // An empty name is not written and reads back as "".
             if (Name.Length != 0) {
-                output.WriteRawTag((byte)18);
+                output.WriteRawTag(18);
                 output.WriteString(Name);
             }
             if (Icon.Length != 0) {
-                output.WriteRawTag((byte)26);
+                output.WriteRawTag(26);
                 output.WriteString(Icon);
             }
             hands_.WriteTo(output, _repeated_hands_codec);
             if (PiaoFen != 0) {
-                output.WriteRawTag((byte)40);
+                output.WriteRawTag(40);
                 output.WriteInt32(PiaoFen);
             }
             // UserId is field 6, written as a 64-bit varint. A negative id takes 10 bytes plus the
             // tag.
             if (UserId != 0L) {
-                output.WriteRawTag((byte)48);
+                output.WriteRawTag(48);
                 output.WriteInt64(UserId);
             }
             if (SeatIndex != 0) {
-                output.WriteRawTag((byte)56);
+                output.WriteRawTag(56);
                 output.WriteInt32(SeatIndex);
             }
         }
