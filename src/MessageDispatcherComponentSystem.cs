@@ -3,7 +3,7 @@ using ETModel;
 namespace ETHotfix
 {
     [ObjectSystem]
-    public class MessageDispatherComponentAwakeSystem : AwakeSystem<MessageDispatcherComponent>
+    public class MessageDispatcherComponentAwakeSystem : AwakeSystem<MessageDispatcherComponent>
     {
         public override void Awake(MessageDispatcherComponent self)
         {
@@ -15,7 +15,7 @@ namespace ETHotfix
     /// Load is called again on every reload, not only at Awake.
     /// </summary>
     [ObjectSystem]
-    public class MessageDispatherComponentLoadSystem : LoadSystem<MessageDispatcherComponent>
+    public class MessageDispatcherComponentLoadSystem : LoadSystem<MessageDispatcherComponent>
     {
         public override void Load(MessageDispatcherComponent self)
         {
