@@ -1,6 +1,4 @@
 using ETModel;
-using ETModel;
-using ETModel;
 
 namespace ETHotfix
 {
